@@ -8,6 +8,7 @@ namespace TASK
 	{
 		public void FusionToCSV(TrapData.FusionData[] fusion, string[] header, string savefilename)
 		{
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
             Encoding sjisEnc = Encoding.GetEncoding("Shift_JIS");
             StreamWriter sw = new StreamWriter(savefilename, false, sjisEnc);
             //ヘッダ
